@@ -1,0 +1,74 @@
+using System;
+
+namespace Gestor.Model.CalculoWeb.Auto
+{
+    /// <summary>
+    /// Main driver of the vehicle being quoted.
+    /// </summary>
+    public class CondutorPrincipal
+    {
+        public String NomeCompleto { get; set; }
+        public String CpfCnpj { get; set; }
+        public DateTime? DataNascimento { get; set; }
+        private string _sexo;
+        /// <summary>
+        /// The setter stores the raw value unchanged; the converted code is computed and then
+        /// discarded, so reading Sexo returns what was assigned.
+        /// </summary>
+        public String Sexo {
+            get { return _sexo; }
+            set { _sexo = value;
+                ConvertSexoCalculo(_sexo);
+            }
+        }
+        public DateTime? DataHabilitacao { get; set; }
+        public String TempoHabilitacao { get; set; }
+        private string _estadoCivil;
+        /// <summary>
+        /// The raw value is stored and the converted result is dropped, so the getter returns the
+        /// input code unchanged.
+        /// </summary>
+        public String EstadoCivil {
+            get { return _estadoCivil; }
+            set {
+                    _estadoCivil = value;
+                var newValue = ConvertEstCivCalculo(_estadoCivil);
+                }
+        }
+        public String NumeroHabilitacao { get; set; }
+        public long Id { get; set; }
+        /// <summary>
+        /// Maps code "0" to "1" and every other input, including null, to "2". Example: "1" gives
+        /// "2".
+        /// </summary>
+        private string ConvertSexoCalculo(String sexo)
+        {
+            if (sexo == "0")
+                return "1";
+            else 
+                return "2";
+        }
+        /// <summary>
+        /// Maps single-character codes to another code set, for example '3', '5', '6' and '7' all
+        /// give "4". Null, empty, longer or unlisted input gives an empty string.
+        /// </summary>
+        private string ConvertEstCivCalculo(string estadoCivil)
+        {
+            if(!String.IsNullOrEmpty(estadoCivil))
+            {
+                if(estadoCivil.Length == 1)
+                {
+                    switch(estadoCivil[0])
+                    {
+                        case '0' : return "1";
+                        case '1' : return "2";
+                        case '2' : return "3";
+                        case '3': case '5': case '6': case '7': return "4";
+                        case '4': return "5";
+                    }
+                }
+            }
+            return String.Empty;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Gestor.Model.CalculoWeb
+{
+    public class Resultados
+    {
+        public string Erros { get; set; }
+    }
+}

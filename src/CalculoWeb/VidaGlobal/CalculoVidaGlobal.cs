@@ -1,0 +1,19 @@
+using Gestor.Model.CalculoWeb.Empresa;
+
+namespace Gestor.Model.CalculoWeb.VidaGlobal
+{
+    /// <summary>
+    /// Group life quotation; the address type is reused from the business product.
+    /// </summary>
+    public class CalculoVidaGlobal
+    {
+        public Segurado Segurado { get; set; }
+        public EnderecoEmpresa Endereco { get; set; }
+        public Seguro Seguro { get; set; }
+        public QuestionarioVidaGlobal Questionario { get; set; }
+        /// <summary>
+        /// Typed as the class itself and not as CoberturaVidaGlobal.
+        /// </summary>
+        public CalculoVidaGlobal Cobertura { get; set; }
+    }
+}

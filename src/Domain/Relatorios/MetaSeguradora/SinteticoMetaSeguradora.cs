@@ -1,0 +1,16 @@
+using System.ComponentModel;
+
+namespace Gestor.Model.Domain.Relatorios.MetaSeguradora
+{
+    /// <summary>
+    /// Goal totals; these members have no Tipo tag, so no money format is set for them.
+    /// </summary>
+    public class SinteticoMetaSeguradora
+    {
+        [Description("META ATINGIR")]
+        public decimal MetaAtingir { get; set; }
+
+        [Description("META CUMPRIDA")]
+        public decimal MetaCumprida { get; set; }
+    }
+}
