@@ -517,6 +517,13 @@ namespace Gestor.Model.Common
     [TypeConverter(typeof (EnumDescriptionTypeConverter))]
     public enum TipoTelefone
     {
+        /// <summary>
+        /// No phone kind chosen; it has no Tipo.
+        /// </summary>
+        [OldValue("0")]
+        [Description("NENHUM")]
+        Nenhum = 0,
+
         [Tipo("1")]
         [OldValue("1")]
         [Description("RESIDENCIAL")]

@@ -25,6 +25,12 @@ namespace Gestor.Model.Common
         Reabilitacao = 3,
         [OldValue("4")]
         [Description("PRORROGAÇÃO DE VIGÊNCIA")]
-        Prorrogacao = 4
+        Prorrogacao = 4,
+        [OldValue("5")]
+        [Description("NORMAL")]
+        Normal = 5,
+        [OldValue("6")]
+        [Description("RESTITUIÇÃO DE PRÊMIO")]
+        Restituicao = 6
     }
 }

@@ -1,6 +1,5 @@
 using Gestor.Model.Attributes;
 using Gestor.Model.Converter;
-using Gestor.Model.Interfaces;
 using System.ComponentModel;
 
 namespace Gestor.Model.Common

@@ -5,8 +5,8 @@ using System.ComponentModel;
 namespace Gestor.Model.Common
 {
     /// <summary>
-    /// The Tipo attribute groups members: ValorFixo and Percentual share "0", CoCorretagem alone
-    /// has "1".
+    /// The Tipo attribute groups members: ValorFixo, Percentual and Misto share "0", CoCorretagem
+    /// alone has "1".
     /// </summary>
     [TypeConverter(typeof(EnumDescriptionTypeConverter))]
     public enum TipoRepasse
@@ -22,6 +22,10 @@ namespace Gestor.Model.Common
         [OldValue("3")]
         [Tipo("1")]
         [Description("CO-CORRETAGEM")]
-        CoCorretagem = 3
+        CoCorretagem = 3,
+        [OldValue("4")]
+        [Tipo("0")]
+        [Description("MISTO")]
+        Misto = 4
     }
 }

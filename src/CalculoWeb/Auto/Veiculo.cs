@@ -23,12 +23,13 @@ namespace Gestor.Model.CalculoWeb.Auto
         public String Alienado { get; set; }
         private string _combustivel;
         /// <summary>
-        /// Stores the raw fuel code as given; the converted code is computed but not kept.
+        /// Stores the fuel code recoded to the service's code, as Segurado does with sex and marital
+        /// status.
         /// </summary>
         public String Combustivel { get { return _combustivel; }
             set {
                 _combustivel = value;
-                var newValue = ConvertCombustivelCalculo(_combustivel);
+                _combustivel = ConvertCombustivelCalculo(_combustivel);
             } }
         public string CepPernoite { get; set; }
         public Fipe Fipe { get; set; }

@@ -5,6 +5,6 @@ namespace Gestor.Model.Domain.Configuracoes
     /// </summary>
     public class ConfiguracaoSistema : Generic.DomainBase
     {
-        public Common.Configuracao Configuracao { get; set; }
+        public Gestor.Model.Common.Configuracao Configuracao { get; set; }
     }
 }

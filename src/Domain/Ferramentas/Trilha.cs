@@ -13,7 +13,7 @@ namespace Gestor.Model.Domain.Ferramentas
         public string Descricao { get; set; }
         public List<Fase> Fases { get; set; }
         public bool Ativo { get; set; }
-        public Common.TipoTrilha Tipo { get; set; }
+        public Gestor.Model.Common.TipoTrilha Tipo { get; set; }
         /// <summary>
         /// Excluded from JSON so the validation delegate is not serialized with the track.
         /// </summary>

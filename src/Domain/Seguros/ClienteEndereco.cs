@@ -30,7 +30,7 @@ namespace Gestor.Model.Domain.Seguros
             }
         }
 
-        [Log(permitirLog: true)]
+        [Log(log: true)]
         public string Observacao
         {
             // Upper-cases on every read while the stored value keeps its original case. A null

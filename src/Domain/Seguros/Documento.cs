@@ -801,7 +801,6 @@ namespace Gestor.Model.Domain.Seguros
 
             var tuplasRestricao = new List<Tuple<string, string, string>>
             {
-                new Tuple<string, string, string>("COMISSÃO", (Comissao / 100).ToString("P", new CultureInfo("pt-BR", false)), ""),
                 new Tuple<string, string, string>("PRÊMIO LÍQUIDO", PremioLiquido.ToString("C", new CultureInfo("pt-BR", false)), ""),
                 new Tuple<string, string, string>("PRÊMIO ADICIONAL", PremioAdicional.ToString("C", new CultureInfo("pt-BR", false)), ""),
                 new Tuple<string, string, string>("I.O.F.", Iof.ToString("C", new CultureInfo("pt-BR", false)), ""),

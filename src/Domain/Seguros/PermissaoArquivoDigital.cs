@@ -7,7 +7,6 @@ using Gestor.Model.Common;
 using Gestor.Model.Domain.Generic;
 using Gestor.Model.Helper;
 using Gestor.Model.Resources;
-using Gestor.Model.Utils;
 using Gestor.Model.Validation;
 using Newtonsoft.Json;
 

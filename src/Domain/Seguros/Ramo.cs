@@ -1,6 +1,5 @@
 using Gestor.Model.Attributes;
 using Gestor.Model.Domain.Generic;
-using Gestor.Model.Factory;
 using Gestor.Model.Helper;
 using Gestor.Model.Resources;
 using Newtonsoft.Json;

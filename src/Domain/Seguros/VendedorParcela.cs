@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Gestor.Model.Attributes;
 using Gestor.Model.Domain.Generic;
-using Gestor.Model.Extensions;
 using Gestor.Model.Helper;
 using Gestor.Model.Resources;
 using Newtonsoft.Json;
@@ -153,7 +152,7 @@ namespace Gestor.Model.Domain.Seguros
             // For installment-based receipt with a transmission-based commission base, the
             // proposal's Remessa date must exist and fall within the database range, because
             // payment is timed from it.
-            if(this.Repasse != null && this.Documento != null && this.Documento.TipoRecebimento.GetValueOrDefault() == Common.TipoRecebimento.Parcela && this.Repasse.Base.GetValueOrDefault() == Common.BaseRepasse.Transmissao 
+            if(this.Repasse != null && this.Documento != null && this.Documento.TipoRecebimento.GetValueOrDefault() == Gestor.Model.Common.TipoRecebimento.Parcela && this.Repasse.Base.GetValueOrDefault() == Gestor.Model.Common.BaseRepasse.Transmissao 
                && ( !this.Documento.Remessa.HasValue || DateTime.Compare(this.Documento.Remessa.Value, new DateTime(1753, 1, 1)) < 0 || DateTime.Compare(this.Documento.Remessa.Value, new DateTime(9999, 12, 31)) > 0 ) )
             {
                 ValidationHelper.AddValue(retorno, "TRANSMISSÃO DA PROPOSTA", string.Format(Messages.DataInvalida), true);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Gestor.Model.Attributes;
 using Gestor.Model.Domain.Generic;
-using Gestor.Model.Extensions;
 using Gestor.Model.Helper;
 using Gestor.Model.Resources;
 using Newtonsoft.Json;

@@ -1,6 +1,5 @@
 using Gestor.Model.Common;
 using Gestor.Model.Domain.Generic;
-using Gestor.Model.Domain.Utilidades;
 using Gestor.Model.Helper;
 using Gestor.Model.Resources;
 using Newtonsoft.Json;

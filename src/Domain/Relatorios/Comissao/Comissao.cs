@@ -1,6 +1,5 @@
 using Gestor.Model.Attributes;
 using Gestor.Model.Common;
-using Gestor.Model.Utils;
 using System;
 using System.ComponentModel;
 

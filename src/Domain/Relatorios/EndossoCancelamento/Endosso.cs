@@ -1,7 +1,6 @@
 using Gestor.Model.Attributes;
 using Gestor.Model.Common;
 using Gestor.Model.Domain.Seguros;
-using Gestor.Model.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
