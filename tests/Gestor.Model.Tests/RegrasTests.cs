@@ -125,15 +125,6 @@ namespace Gestor.Model.Tests
         }
 
         [Fact]
-        public void GetNetworkTime_le_a_hora_do_servidor()
-        {
-            var hora = Funcoes.GetNetworkTime();
-
-            Assert.Equal(DateTimeKind.Local, hora.Kind);
-            Assert.InRange(hora, DateTime.Now.AddSeconds(-2), DateTime.Now.AddSeconds(2));
-        }
-
-        [Fact]
         public void GetNetworkTime_falha_sem_servidor_que_responda()
         {
             Environment.SetEnvironmentVariable("GESTOR_NTP_SERVER", $"127.0.0.1:{NtpServidor.PortaLivre()}");

@@ -12,27 +12,27 @@ namespace Gestor.Model.CalculoWeb.Auto
         public DateTime? DataNascimento { get; set; }
         private string _sexo;
         /// <summary>
-        /// The setter stores the raw value unchanged; the converted code is computed and then
-        /// discarded, so reading Sexo returns what was assigned.
+        /// The setter stores the service's code, as Segurado does, so reading Sexo returns the
+        /// recoded value.
         /// </summary>
         public String Sexo {
             get { return _sexo; }
             set { _sexo = value;
-                ConvertSexoCalculo(_sexo);
+                _sexo = ConvertSexoCalculo(_sexo);
             }
         }
         public DateTime? DataHabilitacao { get; set; }
         public String TempoHabilitacao { get; set; }
         private string _estadoCivil;
         /// <summary>
-        /// The raw value is stored and the converted result is dropped, so the getter returns the
-        /// input code unchanged.
+        /// The setter stores the service's code, as Segurado does, so the getter returns the
+        /// recoded value.
         /// </summary>
         public String EstadoCivil {
             get { return _estadoCivil; }
             set {
                     _estadoCivil = value;
-                var newValue = ConvertEstCivCalculo(_estadoCivil);
+                _estadoCivil = ConvertEstCivCalculo(_estadoCivil);
                 }
         }
         public String NumeroHabilitacao { get; set; }
