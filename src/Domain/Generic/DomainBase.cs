@@ -221,7 +221,8 @@ namespace Gestor.Model.Domain.Generic
                     // equal.
                     var log = properties.FirstOrDefault(p => p.Name == x.Name)?.GetCustomAttributes(typeof(ForceLogAttribute), true).Length > 0 == true;
 
-                    // Text that is blank or whitespace going to null is not reported as a removal.
+                    // Text that is blank or whitespace going to null is not reported as a removal;
+                    // the last branch reports it as a change, as Compare(List) does.
                     if (property?.Value == null && x.Value != null && !string.IsNullOrWhiteSpace(x.Value.ToString()))
                     {
                         difference.Add(new Diferenca
@@ -242,7 +243,7 @@ namespace Gestor.Model.Domain.Generic
                             ValorAtual = property.Value.ToString()
                         });
                     }
-                    else if (!(property.Value.ToString() == x.Value.ToString() && !log))
+                    else if (!(property.Value?.ToString() == x.Value?.ToString() && !log))
                     {
                         difference.Add(new Diferenca
                         {
