@@ -20,18 +20,12 @@ using Xunit;
 namespace Gestor.Model.Tests
 {
     /// <summary>
-    /// One test a job of JOBS.md, through the entry points that the program calls.
+    /// One test a job of JOBS.md, through the entry points that the program calls. The NTP
+    /// collection's stubs/NtpServer gives Cliente.Validate and GetNetworkTime their time.
     /// </summary>
     [Collection(ColecaoNtp.Nome)]
     public class JobsTests
     {
-        private readonly NtpServidor _servidor;
-
-        public JobsTests(NtpServidor servidor)
-        {
-            _servidor = servidor;
-        }
-
         public static List<KeyValuePair<string, string>> Pares(params string[] chavesEMensagens)
         {
             return Enumerable.Range(0, chavesEMensagens.Length / 2)

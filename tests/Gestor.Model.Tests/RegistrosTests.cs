@@ -15,7 +15,6 @@ namespace Gestor.Model.Tests
     /// The branches of the records' rules that the jobs rest on. Expected pairs are written as
     /// "key=message" joined by ";".
     /// </summary>
-    [Collection(ColecaoNtp.Nome)]
     public class RegistrosTests
     {
         private static string Texto(IEnumerable<KeyValuePair<string, string>> pares)
