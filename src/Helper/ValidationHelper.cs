@@ -27,6 +27,11 @@ namespace Gestor.Model.Helper
              "51 53 54 55 61 62 63 64 65 66 67 68 69 71 73 74 75 77 79 81 82 83 84 85 86 87 88 89 " +
              "91 92 93 94 95 96 97 98 99").Split(' ');
 
+        /// <summary>
+        /// Digits with the punctuation that CPF, CNPJ and CAEPF numbers are written with.
+        /// </summary>
+        private const string NumeroPontuado = @"^[0-9./\- ]+$";
+
         public static List<KeyValuePair<string, string>> AddValue()
         {
             return new List<KeyValuePair<string, string>>();
@@ -80,7 +85,7 @@ namespace Gestor.Model.Helper
         /// </summary>
         public static bool ValidacaoDocumento(string documento)
         {
-            if (documento == null || !Regex.IsMatch(documento, @"^[0-9./\- ]+$"))
+            if (documento == null || !Regex.IsMatch(documento, NumeroPontuado))
                 return false;
 
             var numero = OnlyNumber(documento);
@@ -105,8 +110,16 @@ namespace Gestor.Model.Helper
 
         private static int Digito(string numero, IEnumerable<int> pesos)
         {
-            var resto = pesos.Select((peso, i) => (numero[i] - '0') * peso).Sum() % 11;
+            var resto = SomaPonderada(numero, pesos) % 11;
             return resto < 2 ? 0 : 11 - resto;
+        }
+
+        /// <summary>
+        /// The sum of the leading digits, each times its weight.
+        /// </summary>
+        private static int SomaPonderada(string numero, IEnumerable<int> pesos)
+        {
+            return pesos.Select((peso, i) => (numero[i] - '0') * peso).Sum();
         }
 
         public static bool ValidacaoCep(string cep)
@@ -175,13 +188,13 @@ namespace Gestor.Model.Helper
             if (numero.Length != 12 || Clear(cei) != numero)
                 return false;
 
-            var soma = new[] { 7, 4, 1, 8, 5, 2, 1, 6, 3, 7, 4 }.Select((peso, i) => (numero[i] - '0') * peso).Sum();
+            var soma = SomaPonderada(numero, new[] { 7, 4, 1, 8, 5, 2, 1, 6, 3, 7, 4 });
             return (10 - (soma / 10 % 10 + soma % 10) % 10) % 10 == numero[11] - '0';
         }
 
         public static bool ValidateCaepf(string caepf)
         {
-            return Regex.IsMatch(caepf ?? "", @"^[0-9./\- ]+$") && OnlyNumber(caepf).Length == 14;
+            return Regex.IsMatch(caepf ?? "", NumeroPontuado) && OnlyNumber(caepf).Length == 14;
         }
 
         /// <summary>
