@@ -310,9 +310,6 @@ namespace Gestor.Model.Tests
         public void J12_copia_da_apolice_e_independente()
         {
             var documento = NovaApolice();
-            // Parcela.Documento points back at the policy, and a JSON copy cannot follow a loop.
-            foreach (var parcela in documento.Parcelas)
-                parcela.Documento = null;
 
             var copia = documento.DeepCopy();
             copia.Controle.Seguradora.Nome = "Outra";
@@ -322,6 +319,7 @@ namespace Gestor.Model.Tests
             Assert.Equal(275, documento.Parcelas[0].Valor);
             Assert.Equal(new[] { 1m, 275, 275, 275 }, copia.Parcelas.Select(x => x.Valor));
             Assert.Equal("P-100", copia.Proposta);
+            Assert.Same(copia, copia.Parcelas[0].Documento);
         }
 
         [Fact]

@@ -425,8 +425,11 @@ namespace Gestor.Model.Domain.Seguros
         {
             // The copy is a JSON round trip through the public getters. It therefore holds the
             // upper-cased and trimmed strings rather than the raw ones, and new list instances.
-            // ValidationEvent and any PropertyChanged subscribers are not carried over.
-            return JsonConvert.DeserializeObject<Documento>(JsonConvert.SerializeObject(this));
+            // ValidationEvent and any PropertyChanged subscribers are not carried over. Object
+            // references are kept on both sides, so parcels and items that point back at this
+            // policy point at the copy.
+            var settings = new JsonSerializerSettings { PreserveReferencesHandling = PreserveReferencesHandling.Objects };
+            return JsonConvert.DeserializeObject<Documento>(JsonConvert.SerializeObject(this, settings), settings);
         }
 
         bool _isEndosso { get; set; }
