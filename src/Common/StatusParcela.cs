@@ -6,8 +6,7 @@ using System.ComponentModel;
 namespace Gestor.Model.Common
 {
     /// <summary>
-    /// Starts at 1 so each underlying value equals its OldValue, up to the 18th member. From there
-    /// the two diverge.
+    /// Starts at 1 so each underlying value equals its OldValue.
     /// </summary>
     [TypeConverter(typeof(EnumDescriptionTypeConverter))]
     public enum StatusParcela
@@ -30,13 +29,8 @@ namespace Gestor.Model.Common
         [OldValue("16")][Description("A SER BAIXADO, ENCONTRADO POR APROXIMAÇÃO")] ASerBaixadoPorAproximacao,
         [OldValue("17")][Description("PARCELA ESPECIAL A SER CRIADA")] ParcelaEspecialASerCriada,
         [OldValue("18")][Description("A SER BAIXADO, ENCONTRADO POR APROXIMAÇÃO COM DIFERENÇA DE COMISSÃO")] ASerBaixadoPorAproximacaoDiferencaPercentual,
-        /// <summary>
-        /// This repeats legacy code 18, so a lookup by OldValue cannot tell it from the member
-        /// above, and from here the underlying value sits one above the legacy code: SemComissao is
-        /// 19, FaturaSemComissao 20.
-        /// </summary>
-        [OldValue("18")][Description("DOCUMENTO ENCONTRADO SEM % DE COMISSÃO")] SemComissao,
-        [OldValue("19")][Description("FATURA ENCONTRADA SEM % DE COMISSÃO")] FaturaSemComissao,
-        [OldValue("20")][Description("PARCELA ESPECIAL BAIXADA ANTERIORMENTE")] ParcelaEspecialBaixadaAnteriormente
+        [OldValue("19")][Description("DOCUMENTO ENCONTRADO SEM % DE COMISSÃO")] SemComissao,
+        [OldValue("20")][Description("FATURA ENCONTRADA SEM % DE COMISSÃO")] FaturaSemComissao,
+        [OldValue("21")][Description("PARCELA ESPECIAL BAIXADA ANTERIORMENTE")] ParcelaEspecialBaixadaAnteriormente
     }
 }

@@ -147,6 +147,8 @@ namespace Gestor.Model.Tests
             Assert.Empty(documento.Validate(false, false));
             Assert.Empty(documento.Parcelas.SelectMany(x => x.Validate(false, false)));
             Assert.Empty(item.Validate(false, false));
+            documento.NumeroParcelas = 4.00m;
+            Assert.Empty(documento.Validate(false, false));
 
             documento.PremioLiquido = 0;
             item.Auto.Placa = "AB12345";
@@ -256,6 +258,10 @@ namespace Gestor.Model.Tests
             Assert.Contains(Tuple.Create("      PARENTESCO", "MÃE/PAI", ""), linhasAna);
             Assert.Contains(Tuple.Create("      COM CLIENTE", "ANA SILVA", ""), vinculoBia);
             Assert.Contains(Tuple.Create("      PARENTESCO", "FILHO(A)", ""), vinculoBia);
+
+            var consorcio = new Item { Consorcio = new Consorcio { Grupo = "G1", ValorCredito = 1000 }, Coberturas = new List<Cobertura>() };
+            Assert.Equal(new[] { "GRUPO|G1", "VALOR CRÉDITO|R$ 1.000,00" },
+                Consorcio.Log(consorcio)[0].Tuples.Where(x => x.Item2 != "").Select(x => $"{x.Item1}|{x.Item2}"));
         }
 
         [Fact]
@@ -288,12 +294,15 @@ namespace Gestor.Model.Tests
             Assert.Equal("2", (string)auto["CondutorPrincipal"]["Sexo"]);
             Assert.Equal("5", (string)auto["CondutorPrincipal"]["EstadoCivil"]);
             Assert.Equal("7", (string)auto["Veiculo"]["Combustivel"]);
+
+            var vidaGlobal = JsonConvert.SerializeObject(JsonConvert.DeserializeObject<Calculo>("{\"VidaGlobal\":{\"Cobertura\":{\"Funcionario\":12,\"CapitalFuncionario\":50000.0}}}"));
+            Assert.Contains("\"Funcionario\":12,\"CapitalFuncionario\":50000.0", vidaGlobal);
         }
 
         [Fact]
         public void J11_usuario_vira_usuario_do_login_unico()
         {
-            var usuario = new Domain.Seguros.Usuario { Nome = "Carlos Lima", Login = "carlos", Senha = "s3nha", IdEmpresa = 4, Documento = "529.982.247-25", Prefixo = "(11)", Telefone = "91234-5678" };
+            var usuario = new Domain.Seguros.Usuario { Nome = " Carlos Lima ", Login = "carlos", Senha = "s3nha", IdEmpresa = 4, Documento = "529.982.247-25", Prefixo = "(11)", Telefone = "91234-5678" };
 
             var resposta = JsonConvert.DeserializeObject<AuthSso>(JsonConvert.SerializeObject(new AuthSso
             {

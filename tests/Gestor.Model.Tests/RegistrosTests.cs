@@ -7,6 +7,7 @@ using Gestor.Model.Common;
 using Gestor.Model.Domain.Generic;
 using Gestor.Model.Domain.Seguros;
 using Gestor.Model.Resources;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Gestor.Model.Tests
@@ -33,6 +34,9 @@ namespace Gestor.Model.Tests
         [InlineData("ForceLog", "Tipo|TIPO|Comissao|Comissao;Restricao|RESTRICAO|False|True")]
         [InlineData("aninhado", "Nome|SEGURADORA|SEGURADORA AZUL|SEGURADORA VERDE")]
         [InlineData("valores salvos", "Nome|NOME|ANA SILVA|ANA SOUZA;NomeSocial|NOMESOCIAL|ANA SILVA - 7|ANA SOUZA - 7;Nascimento|NASCIMENTO|{0}|{1}")]
+        [InlineData("segundo campo aninhado", "Beneficiario|SINISTROVIDA|JOAO|MARIA")]
+        [InlineData("aninhado apagado, valores salvos", "Beneficiario|SINISTROVIDA|JOAO|")]
+        [InlineData("aninhado em branco apagado", "Nome|SEGURADORA| |")]
         public void Compare_aponta_cada_mudanca(string caso, string diferencas)
         {
             List<Diferenca> resultado;
@@ -61,6 +65,24 @@ namespace Gestor.Model.Tests
                     controle.Initialize();
                     controle.Seguradora = new Seguradora { Id = 4, Nome = "Seguradora Verde" };
                     resultado = controle.Compare();
+                    break;
+                case "segundo campo aninhado":
+                case "aninhado apagado, valores salvos":
+                    var sinistro = new Sinistro { SinistroVida = new SinistroVida { Beneficiario = "Joao" } };
+                    sinistro.Initialize();
+                    var salvos = sinistro.GetValorOriginal();
+                    if (caso == "segundo campo aninhado")
+                        sinistro.SinistroVida.Beneficiario = "Maria";
+                    else
+                        sinistro.SinistroVida = null;
+                    resultado = caso == "segundo campo aninhado" ? sinistro.Compare() : sinistro.Compare(salvos);
+                    break;
+                case "aninhado em branco apagado":
+                    var documento = JobsTests.NovaApolice();
+                    documento.Controle.Seguradora.Nome = " ";
+                    documento.Initialize();
+                    documento.Controle.Seguradora = null;
+                    resultado = documento.Compare();
                     break;
                 default:
                     var salvo = JobsTests.NovoCliente();
@@ -154,6 +176,25 @@ namespace Gestor.Model.Tests
             }
 
             Assert.Equal(esperado, Texto(conferida.Validate(false, permitirVencimentoMaior)));
+        }
+
+        [Theory]
+        [InlineData("Parceiro")]
+        [InlineData("Usuario")]
+        public void Nome_so_de_espacos_e_obrigatorio(string dono)
+        {
+            var erros = dono == "Parceiro" ? new Parceiro { Nome = "   " }.Validate() : new Domain.Seguros.Usuario { Nome = "   " }.Validate();
+
+            Assert.Contains(new KeyValuePair<string, string>("Nome", Messages.Obrigatorio), erros);
+        }
+
+        [Fact]
+        public void Vinculo_de_vendedor_e_usuario_vai_para_json_so_com_os_dados()
+        {
+            var json = JsonConvert.SerializeObject(new VendedorUsuario { Id = 3, Usuario = new Domain.Seguros.Usuario { Id = 4 }, Vendedor = new Vendedor { Id = 5 } });
+
+            Assert.DoesNotContain("ValidationEvent", json);
+            Assert.Equal(5, JsonConvert.DeserializeObject<VendedorUsuario>(json).Vendedor.Id);
         }
 
         [Theory]

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
+using System.Reflection;
+using Gestor.Model.Attributes;
 using Gestor.Model.Common;
 using Gestor.Model.Helper;
 using Gestor.Model.Validation;
@@ -122,6 +124,13 @@ namespace Gestor.Model.Tests
         public void GetDescription_da_o_Description_ou_o_nome_do_membro(Enum valor, string descricao)
         {
             Assert.Equal(descricao, valor.GetDescription());
+        }
+
+        [Fact]
+        public void Codigo_antigo_do_status_da_parcela_e_o_proprio_valor()
+        {
+            foreach (StatusParcela status in Enum.GetValues(typeof(StatusParcela)))
+                Assert.Equal(((int)status).ToString(), typeof(StatusParcela).GetField(status.ToString()).GetCustomAttribute<OldValueAttribute>().OldValue);
         }
 
         [Fact]

@@ -11,9 +11,6 @@ namespace Gestor.Model.CalculoWeb.VidaGlobal
         public EnderecoEmpresa Endereco { get; set; }
         public Seguro Seguro { get; set; }
         public QuestionarioVidaGlobal Questionario { get; set; }
-        /// <summary>
-        /// Typed as the class itself and not as CoberturaVidaGlobal.
-        /// </summary>
-        public CalculoVidaGlobal Cobertura { get; set; }
+        public CoberturaVidaGlobal Cobertura { get; set; }
     }
 }

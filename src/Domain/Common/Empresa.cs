@@ -157,9 +157,9 @@ namespace Gestor.Model.Domain.Common
             else if (Serial.Length > 18)
                 ValidationHelper.AddValue(inconsistencias, nameof(Serial), string.Format(Messages.MaiorQueLimite, 18));
 
-            // Site is optional; only its length is checked, and this runs before the scheme prefix
-            // is added below.
-            if (!string.IsNullOrWhiteSpace(Site) && Site.Length > 80)
+            // Site is optional; only its length is checked, counting the scheme prefix that is
+            // added below when it has none.
+            if (!string.IsNullOrWhiteSpace(Site) && (Site.Contains("http") ? Site : "http://" + Site).Length > 80)
                 ValidationHelper.AddValue(inconsistencias, nameof(Site), string.Format(Messages.MaiorQueLimite, 80));
 
             if (!string.IsNullOrWhiteSpace(SenhaAdmin) && SenhaAdmin.Length > 90)
@@ -265,7 +265,7 @@ namespace Gestor.Model.Domain.Common
                         new System.Tuple<string,string,string>("PRIMEIRO TELEFONE",string.IsNullOrWhiteSpace(PrimeiroTelefone)     ?"":PrimeiroTelefone,""),
                         new System.Tuple<string,string,string>("SEGUNDO PREFIXO" ,string.IsNullOrWhiteSpace(SegundoPrefixo)        ?"":SegundoPrefixo,""),
                         new System.Tuple<string,string,string>("SEGUNDO TELEFONE",string.IsNullOrWhiteSpace(SegundoTelefone)       ?"":SegundoTelefone,""),
-                        new System.Tuple<string,string,string>("E-MAIL"          ,string.IsNullOrWhiteSpace(Email)                ?"":Email   ,""),
+                        new System.Tuple<string,string,string>("NÚMERO DE FILIAIS",string.IsNullOrWhiteSpace(QuantidadeFiliais)    ?"":QuantidadeFiliais,""),
                         new System.Tuple<string,string,string>("NÚMERO DE FUNCIONÁRIOS",QuantidadeFuncionarios.ToString()         ,""),
                         new System.Tuple<string,string,string>("RESPONSÁVEL FINANCEIRO" ,string.IsNullOrWhiteSpace(Responsavel)   ?"":Responsavel,""),
                         new System.Tuple<string,string,string>("E-MAIL DO RESPONSÁVEL"  ,string.IsNullOrWhiteSpace(EmailResponsavel)  ?"":EmailResponsavel,"")

@@ -79,7 +79,7 @@ namespace Gestor.Model.Domain.Common
 
         /// <summary>
         /// Builds a one-block change log of label, value and an empty third column; empty fields
-        /// show as "". E-MAIL is listed twice, so it appears twice in the log.
+        /// show as "".
         /// </summary>
         public List<TupleList> Log()
         {
@@ -92,8 +92,7 @@ namespace Gestor.Model.Domain.Common
                         new System.Tuple<string,string,string>("NOME"           ,string.IsNullOrWhiteSpace(Nome)              ?"":Nome    ,""),
                         new System.Tuple<string,string,string>("E-MAIL"         ,string.IsNullOrWhiteSpace(Email)             ?"":Email   ,""),
                         new System.Tuple<string,string,string>("PREFIXO"        ,string.IsNullOrWhiteSpace(Prefixo)           ?"":Prefixo ,""),
-                        new System.Tuple<string,string,string>("TELEFONE"       ,string.IsNullOrWhiteSpace(Telefone)          ?"":Telefone,""),
-                        new System.Tuple<string,string,string>("E-MAIL"         ,string.IsNullOrWhiteSpace(Email)             ?"":Email   ,"")
+                        new System.Tuple<string,string,string>("TELEFONE"       ,string.IsNullOrWhiteSpace(Telefone)          ?"":Telefone,"")
                     }
                 }
             };

@@ -211,10 +211,10 @@ namespace Gestor.Model.Domain.Generic
             // Verificar props que foram removidas (ex: de object pra null)
             _originalValues.ToList().ForEach(x =>
             {
-                // Current entries are matched to the snapshot by description, not by name.
-                // Flattened nested fields sharing one description all match the first current
-                // entry with that description.
-                var property = current.FirstOrDefault(k => k.Description == x.Description);
+                // Current entries are matched to the snapshot by name and description, since
+                // flattened nested fields share their record's description. A nested record that
+                // became null, or was set, leaves only its description to match by.
+                var property = current.FirstOrDefault(k => k.Name == x.Name && k.Description == x.Description) ?? current.FirstOrDefault(k => k.Description == x.Description);
                 if (!(property?.Value == null && x.Value == null))
                 {
                     // ForceLog makes the field be reported even when the old and new text are
@@ -233,7 +233,7 @@ namespace Gestor.Model.Domain.Generic
                             ValorAtual = null
                         });
                     }
-                    else if (property.Value != null && x.Value == null && !string.IsNullOrWhiteSpace(property.Value.ToString()))
+                    else if (property?.Value != null && x.Value == null && !string.IsNullOrWhiteSpace(property.Value.ToString()))
                     {
                         difference.Add(new Diferenca
                         {
@@ -243,7 +243,7 @@ namespace Gestor.Model.Domain.Generic
                             ValorAtual = property.Value.ToString()
                         });
                     }
-                    else if (!(property.Value?.ToString() == x.Value?.ToString() && !log))
+                    else if (!(property?.Value?.ToString() == x.Value?.ToString() && !log))
                     {
                         difference.Add(new Diferenca
                         {
@@ -252,7 +252,7 @@ namespace Gestor.Model.Domain.Generic
                             ValorAnterior = x.Value != null
                                 ? (!(x.Value is DateTime) ? x.Value.ToString() : x.Value.ToString("G"))
                                 : null,
-                            ValorAtual = property.Value != null
+                            ValorAtual = property?.Value != null
                                 ? (!(property.Value is DateTime) ? property.Value.ToString() : property.Value.ToString("G"))
                                 : null
                         });
@@ -271,25 +271,24 @@ namespace Gestor.Model.Domain.Generic
             // Verificar props que foram removidas (ex: de object pra null)
             valoresOriginais.ForEach(x =>
             {
-                // First throws if a saved field name is no longer among the current audited
-                // fields.
-                var property = current.First(k => k.Name == x.Campo);
-                if (!(property.Value == null && x.ValorAtual == null))
+                // Matched as in Compare(): by name and description, else by description alone.
+                var property = current.FirstOrDefault(k => k.Name == x.Campo && k.Description == x.Descricao) ?? current.FirstOrDefault(k => k.Description == x.Descricao);
+                if (!(property?.Value == null && x.ValorAtual == null))
                 {
                     var log = properties.FirstOrDefault(p => p.Name == x.Campo)
                                   ?.GetCustomAttributes(typeof(ForceLogAttribute), true).Length > 0 == true;
 
-                    if (property.Value == null && x.ValorAtual != null && !string.IsNullOrWhiteSpace(x.ValorAtual))
+                    if (property?.Value == null && x.ValorAtual != null && !string.IsNullOrWhiteSpace(x.ValorAtual))
                     {
                         difference.Add(new Diferenca
                         {
                             Campo = x.Campo,
-                            Descricao = property.Description,
+                            Descricao = x.Descricao,
                             ValorAnterior = x.ValorAtual,
                             ValorAtual = null
                         });
                     }
-                    else if (property.Value != null && x.ValorAtual == null && !string.IsNullOrWhiteSpace(property.Value.ToString()))
+                    else if (property?.Value != null && x.ValorAtual == null && !string.IsNullOrWhiteSpace(property.Value.ToString()))
                     {
                         difference.Add(new Diferenca
                         {
@@ -299,14 +298,14 @@ namespace Gestor.Model.Domain.Generic
                             ValorAtual = property.Value.ToString()
                         });
                     }
-                    else if (!(property.Value != null && property.Value.ToString() == x.ValorAtual && !log))
+                    else if (!(property?.Value != null && property.Value.ToString() == x.ValorAtual && !log))
                     {
                         difference.Add(new Diferenca()
                         {
                             Campo = x.Campo,
                             Descricao = x.Descricao,
                             ValorAnterior = x.ValorAtual?.ToString(),
-                            ValorAtual = property.Value != null
+                            ValorAtual = property?.Value != null
                                 ? (!(property.Value is DateTime) ? property.Value.ToString() : property.Value.ToString("G"))
                                 : null
                         });

@@ -60,7 +60,7 @@ namespace Gestor.Model.Domain.Seguros
                     new Tuple<string,string,string>("DESCRIÇÃO", string.IsNullOrWhiteSpace(item.Consorcio.BensConsorcio) ? "" : item.Consorcio.BensConsorcio, ""),
                     new Tuple<string,string,string>("GRUPO", string.IsNullOrWhiteSpace(item.Consorcio.Grupo) ? "" : item.Consorcio.Grupo, ""),
                     new Tuple<string,string,string>("COTA", string.IsNullOrWhiteSpace(item.Consorcio.Cota) ? "" : item.Consorcio.Cota, ""),
-                    new Tuple<string,string,string>("GRUPO", item.Consorcio.ValorCredito.HasValue ? item.Consorcio.ValorCredito.Value.ToString("C", new CultureInfo("pt-BR")) : "", "")
+                    new Tuple<string,string,string>("VALOR CRÉDITO", item.Consorcio.ValorCredito.HasValue ? item.Consorcio.ValorCredito.Value.ToString("C", new CultureInfo("pt-BR")) : "", "")
                 }
             });
 

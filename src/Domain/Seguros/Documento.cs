@@ -714,10 +714,9 @@ namespace Gestor.Model.Domain.Seguros
                         var finalVigenciaVirtual = Vigencia1;
                         // NumeroParcelas is turned into a month offset for the last instalment.
                         // With 12 instalments this is Vigencia1.AddMonths(11); with 1 instalment,
-                        // or an unset Vigencia1, the date stays as it is. The count goes through
-                        // its pt-BR text and int.Parse, so any fractional digits in that text,
-                        // such as "12,5" or "12,00", throw FormatException.
-                        var finalVigencia = finalVigenciaVirtual != DateTime.MinValue && NumeroParcelas !=1 ? finalVigenciaVirtual.AddMonths(int.Parse(NumeroParcelas.ToString(new CultureInfo("pt-BR")))-1) : finalVigenciaVirtual;
+                        // or an unset Vigencia1, the date stays as it is. A count stored with
+                        // decimal places, such as 12.00, counts as its whole part.
+                        var finalVigencia = finalVigenciaVirtual != DateTime.MinValue && NumeroParcelas !=1 ? finalVigenciaVirtual.AddMonths(decimal.ToInt32(NumeroParcelas)-1) : finalVigenciaVirtual;
                         // Flags a last instalment that falls after Vigencia2; falling on Vigencia2
                         // itself passes. There is no check when Vigencia2 is null or when
                         // Controle.Ramo has Id 23. Controle itself must not be null here.

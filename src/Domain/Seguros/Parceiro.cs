@@ -185,10 +185,8 @@ namespace Gestor.Model.Domain.Seguros
 
             var values = ValidationHelper.AddValue();
 
-            // The left side is null only when Nome is null, because Length is otherwise an int. So
-            // only a null name is reported as required. Empty or blank names go on to the length
-            // check.
-            if (Nome?.Trim().Split(' ').Length == null)
+            // A null, empty or blank name is reported as required.
+            if (string.IsNullOrWhiteSpace(Nome))
                 ValidationHelper.AddValue(values, "Nome", Messages.Obrigatorio);
             else if (Nome.Length > 100)
                 ValidationHelper.AddValue(values, "Nome", string.Format(Messages.MaiorQueLimite, 100));
@@ -231,12 +229,12 @@ namespace Gestor.Model.Domain.Seguros
                 ValidationHelper.AddValue(values, "Uf|ESTADO", Messages.Invalido);
 
             // int.TryParse accepts a sign and surrounding whitespace, so "-12" passes this check.
-            if (!string.IsNullOrEmpty(Numero) && !int.TryParse(Numero, out _))
+            if (!string.IsNullOrWhiteSpace(Numero) && !int.TryParse(Numero, out _))
                 ValidationHelper.AddValue(values, "Numero|NÚMERO", Messages.Invalido);
 
             // This runs separately from the parse check. "123456" fails only on length (6 > 5).
             // "12a456" fails both and adds "Numero|NÚMERO" twice.
-            if (!string.IsNullOrEmpty(Numero)) { 
+            if (!string.IsNullOrWhiteSpace(Numero)) { 
                 
                 switch (Numero) { 
 

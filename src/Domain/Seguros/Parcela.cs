@@ -274,9 +274,9 @@ namespace Gestor.Model.Domain.Seguros
                     decimal? limite = premioTotal + tolerancia - this.Documento.NumeroParcelas;
                     // The limit is the premium plus tolerance minus the installment count. With a
                     // premium of 1000, tolerance 5 and 4 installments, the limit is 1001. The
-                    // value must also exceed the tolerance itself before it is flagged. A null
+                    // magnitude must also exceed the tolerance itself before it is flagged. A null
                     // tolerance makes the limit null, the comparison false, and nothing is added.
-                    if (valor > limite && this.Valor > this.Documento.Controle?.Seguradora?.Tolerancia)
+                    if (valor > limite && valor > this.Documento.Controle?.Seguradora?.Tolerancia)
                         ValidationHelper.AddValue(list, "Valor", Messages.ValorParcelaInvalido, true);
                 }
             }
@@ -301,7 +301,7 @@ namespace Gestor.Model.Domain.Seguros
             {
                 DateTime vencimento = this.Vencimento;
                 DateTime? vigencia2 = this.Documento.Vigencia2;
-                if (vigencia2.HasValue && vencimento > vigencia2.GetValueOrDefault() && this.Documento.Controle.Ramo.Id != 23L)
+                if (vigencia2.HasValue && vencimento > vigencia2.GetValueOrDefault() && this.Documento.Controle?.Ramo?.Id != 23L)
                     ValidationHelper.AddValue(list, "Vencimento", Messages.VencimentoMaior, true);
             }
             // The first installment may fall up to 30 days before the start of the term. The other

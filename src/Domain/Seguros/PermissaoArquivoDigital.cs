@@ -56,15 +56,14 @@ namespace Gestor.Model.Domain.Seguros
         /// <returns></returns>
         public List<TupleList> Log()
         {
-            // Builds one log group headed by the screen description. Consultar is not written to
-            // the log lines even though it carries a Log attribute, so a change only to Consultar
-            // adds no line here.
+            // Builds one log group headed by the screen description.
             return new List<TupleList>() {
                 new TupleList() {
-                    // The leading spaces indent INCLUIR and EXCLUIR under the "$TELA" heading; the
-                    // third tuple slot is always empty.
+                    // The leading spaces indent CONSULTAR, INCLUIR and EXCLUIR under the "$TELA"
+                    // heading; the third tuple slot is always empty.
                     Tuples = new ObservableCollection<Tuple<string,string,string>>() {
                         new Tuple<string, string, string>("$TELA", Tela.GetDescription(), ""),
+                        new Tuple<string, string, string>("     CONSULTAR", Consultar ? "SIM" : "NÃO", ""),
                         new Tuple<string, string, string>("     INCLUIR", Incluir ? "SIM" : "NÃO", ""),
                         new Tuple<string, string, string>("     EXCLUIR", Excluir ? "SIM" : "NÃO", ""),
                     }

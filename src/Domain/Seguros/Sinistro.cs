@@ -243,7 +243,7 @@ namespace Gestor.Model.Domain.Seguros
         /// <summary>
         /// Data de Alteração
         /// </summary>
-        [Log(true), Description("DATA CRIAÇÃO")]
+        [Log(true), Description("DATA ALTERACAO")]
         public DateTime? DataAlteracao { get; set; }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace Gestor.Model.Domain.Seguros
                     ("VALOR PAGO",ValorPago.ToString(new CultureInfo("pt-BR")), ""),
 
                 new Tuple<string, string, string>
-                    ("VALOR SALVADO", ValorSalvado.ToString(), ""),
+                    ("VALOR SALVADO", ValorSalvado?.ToString(new CultureInfo("pt-BR")) ?? "", ""),
 
                 new Tuple<string, string, string>
                     ("VALOR FRANQUIA",ValorFranquia.ToString(new CultureInfo("pt-BR")), ""),

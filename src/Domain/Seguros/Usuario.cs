@@ -66,7 +66,7 @@ namespace Gestor.Model.Domain.Seguros
         [Log(true), Name]
         public string Nome
         {
-            get { return _nome; }
+            get { return _nome?.Trim(); }
             set { _nome = value; }
         }
 

@@ -37,14 +37,14 @@ namespace Gestor.Model.Domain.Seguros
 
                     if (!restricaoComissao)
                     {
-                        // The percentage is formatted with "C", so it prints as pt-BR currency
-                        // (for example 10 becomes "R$ 10,00"), not as a percent.
-                        retorno.Add(new Tuple<string, string, string>("            COMISSÃO", i.PorcentagemRepasse != null ? i.PorcentagemRepasse.GetValueOrDefault().ToString("C", new CultureInfo("pt-BR", false)) : "", ""));
+                        // The percentage is divided by 100 for the "P" format, so 10 prints as
+                        // "10,00%".
+                        retorno.Add(new Tuple<string, string, string>("            COMISSÃO", i.PorcentagemRepasse != null ? (i.PorcentagemRepasse.GetValueOrDefault() / 100).ToString("P", new CultureInfo("pt-BR", false)) : "", ""));
                         retorno.Add(new Tuple<string, string, string>("            REPASSE", i.ValorRepasse != null ? i.ValorRepasse.GetValueOrDefault().ToString("C", new CultureInfo("pt-BR", false)) : "", ""));
                     }
                     else if(restricaoComissaoPorcentagem)
                     {
-                        retorno.Add(new Tuple<string, string, string>("            COMISSÃO", i.PorcentagemRepasse != null ? i.PorcentagemRepasse.GetValueOrDefault().ToString("C", new CultureInfo("pt-BR", false)) : "", ""));
+                        retorno.Add(new Tuple<string, string, string>("            COMISSÃO", i.PorcentagemRepasse != null ? (i.PorcentagemRepasse.GetValueOrDefault() / 100).ToString("P", new CultureInfo("pt-BR", false)) : "", ""));
                         retorno.Add(new Tuple<string, string, string>("            REPASSE", "", ""));
                     }
                     else

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Gestor.Model.Domain.Generic;
 using Gestor.Model.Helper;
 using Gestor.Model.Resources;
+using Newtonsoft.Json;
 
 namespace Gestor.Model.Domain.Seguros
 {
@@ -16,10 +17,7 @@ namespace Gestor.Model.Domain.Seguros
 
         #region Validação
 
-        /// <summary>
-        /// Unlike the other entities here, this has no JsonIgnore, so the delegate is exposed to
-        /// Newtonsoft serialization.
-        /// </summary>
+        [JsonIgnore]
         public Func<List<KeyValuePair<string,string>>> ValidationEvent { get => Validate; }
         public List<KeyValuePair<string,string>> Validate()
         {
