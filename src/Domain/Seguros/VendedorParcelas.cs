@@ -37,8 +37,8 @@ namespace Gestor.Model.Domain.Seguros
 
                     if (!restricaoComissao)
                     {
-                        // The percentage is divided by 100 for the "P" format, so 10 prints as
-                        // "10,00%".
+                        // The percentage is divided by 100 for the "P" format, so 10 prints as ten
+                        // percent, not as currency.
                         retorno.Add(new Tuple<string, string, string>("            COMISSÃO", i.PorcentagemRepasse != null ? (i.PorcentagemRepasse.GetValueOrDefault() / 100).ToString("P", new CultureInfo("pt-BR", false)) : "", ""));
                         retorno.Add(new Tuple<string, string, string>("            REPASSE", i.ValorRepasse != null ? i.ValorRepasse.GetValueOrDefault().ToString("C", new CultureInfo("pt-BR", false)) : "", ""));
                     }
