@@ -5,8 +5,8 @@ using Gestor.Model.Helper;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using Ptg = Gestor.Model.Resources;
-using ComponenteDesc = System.ComponentModel.DescriptionAttribute;
 
 namespace Gestor.Model.Domain.Seguros
 {
@@ -21,16 +21,16 @@ namespace Gestor.Model.Domain.Seguros
         /// </summary>
         public long IdEmpresa { get => _idEmpresa; set => _idEmpresa = value == 0 ? 1 : value; }
 
-        [Log(true), Name(true), ComponenteDesc("SEGURADORA")]
+        [Log(true), Name(true), Description("SEGURADORA")]
         public Seguradora Seguradora { get; set; }
 
-        [Log(true), Name(true), ComponenteDesc("RAMO")]
+        [Log(true), Name(true), Description("RAMO")]
         public Ramo Ramo { get; set; }
 
-        [Log(true), Name(true), ComponenteDesc("PRODUTO")]
+        [Log(true), Name(true), Description("PRODUTO")]
         public Produto Produto { get; set; }
 
-        [Log(true), Name(true), ComponenteDesc("SEGURADORA ANTERIOR")]
+        [Log(true), Name(true), Description("SEGURADORA ANTERIOR")]
         public Seguradora SeguradoraAnterior { get; set; }
 
         [Log(false)]

@@ -5,7 +5,7 @@ using Gestor.Model.Helper;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using ComponenteDesc = System.ComponentModel.DescriptionAttribute;
+using System.ComponentModel;
 using Ptg = Gestor.Model.Resources;
 
 namespace Gestor.Model.Domain.Seguros
@@ -15,7 +15,7 @@ namespace Gestor.Model.Domain.Seguros
         public Item Item { get; set; }
 
         private DateTime? _dataSinistro;
-        [Log(true), Name(true), ComponenteDesc("DATA SINISTRO")]
+        [Log(true), Name(true), Description("DATA SINISTRO")]
         public DateTime? DataSinistro
         {
             get => _dataSinistro;
