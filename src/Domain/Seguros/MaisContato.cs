@@ -91,11 +91,10 @@ namespace Gestor.Model.Domain.Seguros
         #endregion
 
         /// <summary>
-        /// Hides the base member with new, so the delegate is only reached through a
-        /// MaisContato-typed reference; JsonIgnore keeps it out of serialised output.
+        /// JsonIgnore keeps the delegate out of serialised output.
         /// </summary>
         [JsonIgnore]
-        public new Func<List<KeyValuePair<string, string>>> ValidationEvent => () => Validate();
+        public Func<List<KeyValuePair<string, string>>> ValidationEvent => Validate;
 
         /// <summary>
         /// Collects every failure rather than stopping at the first; an empty list means the

@@ -182,7 +182,7 @@ namespace Gestor.Model.Domain.Seguros
         public ObservableCollection<VendedorParcela> Vendedores { get; set; }
 
         [JsonIgnore]
-        public Func<List<KeyValuePair<string, string>>> ValidationEvent => new Func<List<KeyValuePair<string, string>>>(this.Validate);
+        public Func<List<KeyValuePair<string, string>>> ValidationEvent => this.Validate;
 
         private bool _permitirVencimentoMenor;
         private bool _permitirVencimentoMaior;

@@ -113,7 +113,7 @@ namespace Gestor.Model.Domain.Seguros
         /// Func.
         /// </summary>
         [JsonIgnore]
-        public Func<List<KeyValuePair<string, string>>> ValidationEvent => new Func<List<KeyValuePair<string, string>>>(Validate);
+        public Func<List<KeyValuePair<string, string>>> ValidationEvent => Validate;
 
         /// <summary>
         /// Full validation for the item. Optional fields are checked only when they are non-blank,

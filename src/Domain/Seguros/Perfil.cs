@@ -68,7 +68,7 @@ namespace Gestor.Model.Domain.Seguros
         #region Validacoes
 
         [JsonIgnore]
-        public Func<List<KeyValuePair<string, string>>> ValidationEvent => new Func<List<KeyValuePair<string, string>>>(Validate);
+        public Func<List<KeyValuePair<string, string>>> ValidationEvent => Validate;
 
         public List<KeyValuePair<string, string>> Validate()
         {
