@@ -310,7 +310,6 @@ namespace Gestor.Model.Domain.Seguros
         public static List<TupleList> Log(Item item)
         {
             var values = new List<TupleList>();
-            var value = new TupleList();
 
             var list = new ObservableCollection<Tuple<string, string, string>>()
             {
@@ -345,11 +344,9 @@ namespace Gestor.Model.Domain.Seguros
                 new Tuple<string, string, string>("OBSERVAÇÕES", string.IsNullOrWhiteSpace(item.Auto.Observacao) ? "" : item.Auto.Observacao.ToUpper(), ""),
             };
 
-            value.Tuples = list;
+            values.Add(new TupleList { Tuples = list });
 
-            values.Add(value);
-
-            var list2 = new ObservableCollection<Tuple<string, string, string>>()
+            var coberturas = new ObservableCollection<Tuple<string, string, string>>()
             {
                 new Tuple<string, string, string>("COBERTURAS$", "", ""),
             };
@@ -358,16 +355,16 @@ namespace Gestor.Model.Domain.Seguros
             {
                 // IndexOf returns the first match, so if the same coverage object appears twice,
                 // both blocks show the first position's number. Numbers start at 1.
-                list2.Add(new Tuple<string, string, string>($"   COBERTURA {item.Coberturas.IndexOf(cobertura) + 1}$", "", ""));
-                list2.Add(new Tuple<string, string, string>("      OBSERVAÇÃO", string.IsNullOrWhiteSpace(cobertura.Observacao) ? "" : cobertura.Observacao.ToUpper(), ""));
+                coberturas.Add(new Tuple<string, string, string>($"   COBERTURA {item.Coberturas.IndexOf(cobertura) + 1}$", "", ""));
+                coberturas.Add(new Tuple<string, string, string>("      OBSERVAÇÃO", string.IsNullOrWhiteSpace(cobertura.Observacao) ? "" : cobertura.Observacao.ToUpper(), ""));
                 // "C" with pt-BR and user overrides off gives a fixed currency layout regardless
                 // of machine settings, e.g. 1500 becomes "R$ 1.500,00".
-                list2.Add(new Tuple<string, string, string>("      PRÊMIO", cobertura.Premio.ToString("C", new CultureInfo("pt-BR", false)), ""));
-                list2.Add(new Tuple<string, string, string>("      FRANQUIA", cobertura.Franquia.ToString("C", new CultureInfo("pt-BR", false)), ""));
-                list2.Add(new Tuple<string, string, string>("      L.M.I.", cobertura.Lmi.ToString("C", new CultureInfo("pt-BR", false)), ""));
+                coberturas.Add(new Tuple<string, string, string>("      PRÊMIO", cobertura.Premio.ToString("C", new CultureInfo("pt-BR", false)), ""));
+                coberturas.Add(new Tuple<string, string, string>("      FRANQUIA", cobertura.Franquia.ToString("C", new CultureInfo("pt-BR", false)), ""));
+                coberturas.Add(new Tuple<string, string, string>("      L.M.I.", cobertura.Lmi.ToString("C", new CultureInfo("pt-BR", false)), ""));
             }
 
-            values.Add(new TupleList { Tuples = list2 });
+            values.Add(new TupleList { Tuples = coberturas });
 
             return values;
         }

@@ -24,7 +24,7 @@ namespace Gestor.Model.Domain.Seguros
         /// </summary>
         public List<TupleList> Log(bool restricaoComissao, bool restricaoComissaoPorcentagem)
         {
-            ObservableCollection<Tuple<string, string, string>> observableCollection = new ObservableCollection<Tuple<string, string, string>>()
+            var retorno = new ObservableCollection<Tuple<string, string, string>>()
             {
                 new Tuple<string, string, string>("PARCELAS$", "", "")
             };
@@ -33,43 +33,43 @@ namespace Gestor.Model.Domain.Seguros
             {
                 foreach (Parcela parcela in this.ParcelasList)
                 {
-                    observableCollection.Add(new Tuple<string, string, string>(string.Format("   PARCELA {0}$", parcela.NumeroParcela), "", ""));
+                    retorno.Add(new Tuple<string, string, string>(string.Format("   PARCELA {0}$", parcela.NumeroParcela), "", ""));
                     // The invoice rows appear only when the document is paid by invoice. The rows
                     // for the other fields are always written.
                     if (this.TipoRecebimento.GetValueOrDefault() == Gestor.Model.Common.TipoRecebimento.Fatura)
                     {
-                        observableCollection.Add(new Tuple<string, string, string>("      FATURA", string.IsNullOrWhiteSpace(parcela.Fatura) ? "" : parcela.Fatura.ToUpper(), ""));
-                        observableCollection.Add(new Tuple<string, string, string>("      INÍCIO", parcela.VigenciaIncial.HasValue ? parcela.VigenciaIncial.Value.ToShortDateString() : "", ""));
-                        observableCollection.Add(new Tuple<string, string, string>("      FIM", parcela.VigenciaFinal.HasValue ? parcela.VigenciaFinal.Value.ToShortDateString() : "", ""));
-                        observableCollection.Add(new Tuple<string, string, string>("      EMISSÃO", parcela.Emissao.HasValue ? parcela.Emissao.Value.ToShortDateString() : "", ""));
+                        retorno.Add(new Tuple<string, string, string>("      FATURA", string.IsNullOrWhiteSpace(parcela.Fatura) ? "" : parcela.Fatura.ToUpper(), ""));
+                        retorno.Add(new Tuple<string, string, string>("      INÍCIO", parcela.VigenciaIncial.HasValue ? parcela.VigenciaIncial.Value.ToShortDateString() : "", ""));
+                        retorno.Add(new Tuple<string, string, string>("      FIM", parcela.VigenciaFinal.HasValue ? parcela.VigenciaFinal.Value.ToShortDateString() : "", ""));
+                        retorno.Add(new Tuple<string, string, string>("      EMISSÃO", parcela.Emissao.HasValue ? parcela.Emissao.Value.ToShortDateString() : "", ""));
                     }
-                    observableCollection.Add(new Tuple<string, string, string>("      VENCIMENTO", parcela.Vencimento.ToShortDateString(), ""));
-                    observableCollection.Add(new Tuple<string, string, string>("      RECEBIMENTO", parcela.DataRecebimento.HasValue ? parcela.DataRecebimento.Value.ToShortDateString() : "", ""));
-                    observableCollection.Add(new Tuple<string, string, string>("      QUITAÇÃO", parcela.DataQuitacao.HasValue ? parcela.DataQuitacao.Value.ToShortDateString() : "", ""));
-                    observableCollection.Add(new Tuple<string, string, string>("      DATA PARCELA CONTROLE", parcela.DataControle.HasValue ? parcela.DataControle.Value.ToShortDateString() : "", ""));
+                    retorno.Add(new Tuple<string, string, string>("      VENCIMENTO", parcela.Vencimento.ToShortDateString(), ""));
+                    retorno.Add(new Tuple<string, string, string>("      RECEBIMENTO", parcela.DataRecebimento.HasValue ? parcela.DataRecebimento.Value.ToShortDateString() : "", ""));
+                    retorno.Add(new Tuple<string, string, string>("      QUITAÇÃO", parcela.DataQuitacao.HasValue ? parcela.DataQuitacao.Value.ToShortDateString() : "", ""));
+                    retorno.Add(new Tuple<string, string, string>("      DATA PARCELA CONTROLE", parcela.DataControle.HasValue ? parcela.DataControle.Value.ToShortDateString() : "", ""));
                     // Currency is always formatted in pt-BR whatever the thread culture is, so the
                     // log reads the same on every machine.
-                    observableCollection.Add(new Tuple<string, string, string>("      VALOR", parcela.Valor.ToString("C", new CultureInfo("pt-BR", false)), ""));
-                    observableCollection.Add(new Tuple<string, string, string>("      LÍQUIDO", parcela.ValorLiquidoFatura.ToString("C", new CultureInfo("pt-BR", false)), ""));
+                    retorno.Add(new Tuple<string, string, string>("      VALOR", parcela.Valor.ToString("C", new CultureInfo("pt-BR", false)), ""));
+                    retorno.Add(new Tuple<string, string, string>("      LÍQUIDO", parcela.ValorLiquidoFatura.ToString("C", new CultureInfo("pt-BR", false)), ""));
                     if (!restricaoComissao)
                     {
-                        observableCollection.Add(new Tuple<string, string, string>("      REALIZADO", parcela.ValorRealizado.ToString("C", new CultureInfo("pt-BR", false)), ""));
+                        retorno.Add(new Tuple<string, string, string>("      REALIZADO", parcela.ValorRealizado.ToString("C", new CultureInfo("pt-BR", false)), ""));
                         // Comissao is held in percentage points, so it is divided by 100 for the
                         // "P" format. A value of 12.5 becomes 0.125 and prints as 12,50 %.
-                        observableCollection.Add(new Tuple<string, string, string>("      COMISSÃO", (parcela.Comissao / 100M).ToString("P", new CultureInfo("pt-BR", false)), ""));
-                        observableCollection.Add(new Tuple<string, string, string>("      RECEBIDO", parcela.ValorComissao.ToString("C", new CultureInfo("pt-BR", false)), ""));
+                        retorno.Add(new Tuple<string, string, string>("      COMISSÃO", (parcela.Comissao / 100M).ToString("P", new CultureInfo("pt-BR", false)), ""));
+                        retorno.Add(new Tuple<string, string, string>("      RECEBIDO", parcela.ValorComissao.ToString("C", new CultureInfo("pt-BR", false)), ""));
                     }
                     else if (restricaoComissaoPorcentagem)
                     {
-                        observableCollection.Add(new Tuple<string, string, string>("      REALIZADO", "", ""));
-                        observableCollection.Add(new Tuple<string, string, string>("      COMISSÃO", (parcela.Comissao / 100M).ToString("P", new CultureInfo("pt-BR", false)), ""));
-                        observableCollection.Add(new Tuple<string, string, string>("      RECEBIDO", "", ""));
+                        retorno.Add(new Tuple<string, string, string>("      REALIZADO", "", ""));
+                        retorno.Add(new Tuple<string, string, string>("      COMISSÃO", (parcela.Comissao / 100M).ToString("P", new CultureInfo("pt-BR", false)), ""));
+                        retorno.Add(new Tuple<string, string, string>("      RECEBIDO", "", ""));
                     }
                     else
                     {
-                        observableCollection.Add(new Tuple<string, string, string>("      REALIZADO", "", ""));
-                        observableCollection.Add(new Tuple<string, string, string>("      COMISSÃO", "", ""));
-                        observableCollection.Add(new Tuple<string, string, string>("      RECEBIDO", "", ""));
+                        retorno.Add(new Tuple<string, string, string>("      REALIZADO", "", ""));
+                        retorno.Add(new Tuple<string, string, string>("      COMISSÃO", "", ""));
+                        retorno.Add(new Tuple<string, string, string>("      RECEBIDO", "", ""));
                     }
                 }
             }
@@ -77,7 +77,7 @@ namespace Gestor.Model.Domain.Seguros
             {
                 new TupleList()
                 {
-                    Tuples = observableCollection
+                    Tuples = retorno
                 }
             };
         }

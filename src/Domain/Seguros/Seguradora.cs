@@ -792,11 +792,11 @@ namespace Gestor.Model.Domain.Seguros
         /// </summary>
         public List<TupleList> Log()
         {
-            var x = new List<TupleList>();
+            var retorno = new List<TupleList>();
             // The two tolerance rows use string interpolation, so a null tolerance prints as "".
             // Values are formatted with the current culture: 12.5 prints as "12,5" where the
             // decimal separator is a comma.
-            x.Add(new TupleList()
+            retorno.Add(new TupleList()
             {
                 Tuples = new ObservableCollection<Tuple<string, string, string>>()
                 {
@@ -831,7 +831,7 @@ namespace Gestor.Model.Domain.Seguros
                     contatos.Add(new Tuple<string, string, string>("      PREFIXO", String.IsNullOrWhiteSpace(item.Prefixo) ? "" : item.Prefixo, ""));
                     contatos.Add(new Tuple<string, string, string>("      TELEFONE", String.IsNullOrWhiteSpace(item.Numero) ? "" : item.Numero, ""));
                 }
-                x.Add(new TupleList()
+                retorno.Add(new TupleList()
                 {
                     Tuples = contatos
                 });
@@ -854,12 +854,12 @@ namespace Gestor.Model.Domain.Seguros
                     enderecos.Add(new Tuple<string, string, string>("      CIDADE", String.IsNullOrWhiteSpace(item.Cidade) ? "" : item.Cidade, ""));
                     enderecos.Add(new Tuple<string, string, string>("      ESTADO", String.IsNullOrWhiteSpace(item.Estado) ? "" : item.Estado, ""));
                 }
-                x.Add(new TupleList()
+                retorno.Add(new TupleList()
                 {
                     Tuples = enderecos
                 });
             }
-            return x;
+            return retorno;
         }
     }
 }
