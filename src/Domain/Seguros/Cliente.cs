@@ -10,7 +10,6 @@ using Gestor.Model.Domain.Generic;
 using Gestor.Model.Helper;
 using Gestor.Model.Validation;
 using Newtonsoft.Json;
-using Parentesco = Gestor.Model.Common.Parentesco;
 using Gestor.Model.Domain.Ferramentas;
 
 namespace Gestor.Model.Domain.Seguros
@@ -387,12 +386,12 @@ namespace Gestor.Model.Domain.Seguros
         /// </summary>
         public List<TupleList> Log()
         {
-            var listTupleCliente = new List<TupleList>();
+            var listTuples = new List<TupleList>();
             var tupleCliente = new TupleList();
 
             var tuplesCliente = new ObservableCollection<Tuple<string, string, string>>
             {
-                new Tuple<string, string, string>("TIPO DO DOCUMENTO PRINCIPAL", DocumentoPrincipal != null ? ((TipoDocumento)DocumentoPrincipal).GetDescription() : "", ""),
+                new Tuple<string, string, string>("TIPO DO DOCUMENTO PRINCIPAL", DocumentoPrincipal != null ? DocumentoPrincipal.GetDescription() : "", ""),
                 new Tuple<string, string, string>("DOCUMENTO PRINCIPAL", string.IsNullOrWhiteSpace(Documento) ? "" : Documento, ""),
                 new Tuple<string, string, string>("CLIENTE", string.IsNullOrWhiteSpace(Nome) ? "" : Nome.ToUpper(), ""),
                 new Tuple<string, string, string>(ValidationHelper.OnlyNumber(Documento).Length > 11 ? "FUNDAÇÃO" : "NASCIMENTO", Nascimento.HasValue ? Nascimento.Value.ToShortDateString() : "", "")
@@ -401,8 +400,7 @@ namespace Gestor.Model.Domain.Seguros
             // The client group is index 0. The branch below and the shared rows after it add to
             // listTuples[0], so this group must be added first.
             tupleCliente.Tuples = tuplesCliente;
-            listTupleCliente.Add(tupleCliente);
-            var listTuples = listTupleCliente;
+            listTuples.Add(tupleCliente);
 
             // This uses the same more-than-11-digits split as Validate. A company gets only the
             // activity row, and a null Documento falls through to the person rows.
@@ -422,8 +420,8 @@ namespace Gestor.Model.Domain.Seguros
                 listTuples[0].Tuples.Add(new Tuple<string, string, string>("CATEGORIA", string.IsNullOrWhiteSpace(CategoriaHabilitacao) ? "" : CategoriaHabilitacao.ToUpper(), ""));
                 listTuples[0].Tuples.Add(new Tuple<string, string, string>("PRIMEIRA HABILITAÇÃO", PrimeiraHabilitacao.HasValue ? PrimeiraHabilitacao.Value.ToShortDateString() : "", ""));
                 listTuples[0].Tuples.Add(new Tuple<string, string, string>("VENCIMENTO DA HABILITAÇÃO", VencimentoHabilitacao.HasValue ? VencimentoHabilitacao.Value.ToShortDateString() : "", ""));
-                listTuples[0].Tuples.Add(new Tuple<string, string, string>("SEXO", Sexo != null ? ((Sexo)Sexo).GetDescription() : "", ""));
-                listTuples[0].Tuples.Add(new Tuple<string, string, string>("ESTADO CIVIL", EstadoCivil != null ? ((EstadoCivil)EstadoCivil).GetDescription() : "", ""));
+                listTuples[0].Tuples.Add(new Tuple<string, string, string>("SEXO", Sexo != null ? Sexo.GetDescription() : "", ""));
+                listTuples[0].Tuples.Add(new Tuple<string, string, string>("ESTADO CIVIL", EstadoCivil != null ? EstadoCivil.GetDescription() : "", ""));
                 listTuples[0].Tuples.Add(new Tuple<string, string, string>("PROFISSÃO DO CLIENTE",
                     Profissao != null ? Profissao.Nome.ToUpper() : "", ""));
             }
@@ -455,7 +453,7 @@ namespace Gestor.Model.Domain.Seguros
                     // Items are numbered with IndexOf, so an item equal to an earlier one gets the
                     // earlier item's number.
                     telefoneTuples.Add(new Tuple<string, string, string>($"   TELEFONE {Telefones.IndexOf(telefone) + 1}$", "", ""));
-                    telefoneTuples.Add(new Tuple<string, string, string>($"      TIPO", telefone.Tipo != null ? ((TipoTelefone)telefone.Tipo).GetDescription() : "", ""));
+                    telefoneTuples.Add(new Tuple<string, string, string>($"      TIPO", telefone.Tipo != null ? telefone.Tipo.GetDescription() : "", ""));
                     telefoneTuples.Add(new Tuple<string, string, string>($"      PREFIXO", string.IsNullOrWhiteSpace(telefone.Prefixo) ? "" : telefone.Prefixo.ToUpper(), ""));
                     telefoneTuples.Add(new Tuple<string, string, string>($"      NÚMERO", string.IsNullOrWhiteSpace(telefone.Numero) ? "" : telefone.Numero, ""));
                     telefoneTuples.Add(new Tuple<string, string, string>($"      ORDEM", !telefone.Ordem.HasValue ? "" : telefone.Ordem.ToString(), ""));
@@ -510,11 +508,11 @@ namespace Gestor.Model.Domain.Seguros
                     contatoTuples.Add(new Tuple<string, string, string>($"   CONTATO {Contatos.IndexOf(contato) + 1}$", "", ""));
                     contatoTuples.Add(new Tuple<string, string, string>($"      DOCUMENTO", string.IsNullOrWhiteSpace(contato.Documento) ? "" : contato.Documento, ""));
                     contatoTuples.Add(new Tuple<string, string, string>($"      NASCIMENTO", contato.Nascimento.HasValue ? contato.Nascimento.Value.ToShortDateString() : "", ""));
-                    contatoTuples.Add(new Tuple<string, string, string>($"      PARENTESCO", contato.Parentesco != null ? ((Parentesco)contato.Parentesco).GetDescription() : "", ""));
+                    contatoTuples.Add(new Tuple<string, string, string>($"      PARENTESCO", contato.Parentesco != null ? contato.Parentesco.GetDescription() : "", ""));
                     contatoTuples.Add(new Tuple<string, string, string>($"      BANCO", string.IsNullOrWhiteSpace(contato.Banco) ? "" : contato.Banco, ""));
                     contatoTuples.Add(new Tuple<string, string, string>($"      AGÊNCIA", string.IsNullOrWhiteSpace(contato.Agencia) ? "" : contato.Agencia, ""));
                     contatoTuples.Add(new Tuple<string, string, string>($"      CONTA", string.IsNullOrWhiteSpace(contato.Conta) ? "" : contato.Conta, ""));
-                    contatoTuples.Add(new Tuple<string, string, string>($"      TIPO DO TELEFONE", contato.Tipo != null ? ((TipoTelefone)contato.Tipo).GetDescription() : "", ""));
+                    contatoTuples.Add(new Tuple<string, string, string>($"      TIPO DO TELEFONE", contato.Tipo != null ? contato.Tipo.GetDescription() : "", ""));
                     contatoTuples.Add(new Tuple<string, string, string>($"      PREFIXO", string.IsNullOrWhiteSpace(contato.Prefixo) ? "" : contato.Prefixo, ""));
                     contatoTuples.Add(new Tuple<string, string, string>($"      NÚMERO", string.IsNullOrWhiteSpace(contato.Telefone) ? "" : contato.Telefone, ""));
                     contatoTuples.Add(new Tuple<string, string, string>($"      EMAIL", string.IsNullOrWhiteSpace(contato.Email) ? "" : contato.Email, ""));

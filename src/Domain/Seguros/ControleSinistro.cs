@@ -25,8 +25,8 @@ namespace Gestor.Model.Domain.Seguros
                 // incoming value itself is assigned to HoraSinistro and its time is used. The text
                 // is parsed back with the current culture.
                 _dataSinistro = value.HasValue ?
-                        new DateTime?(DateTime.Parse(string.Format("{0:d} {1:T}", value.Value, HoraSinistro.HasValue ? HoraSinistro.Value : HoraSinistro = value)))
-                        : (_dataSinistro = null);
+                        DateTime.Parse(string.Format("{0:d} {1:T}", value.Value, HoraSinistro.HasValue ? HoraSinistro.Value : HoraSinistro = value))
+                        : null;
             }
         }
 

@@ -519,7 +519,7 @@ namespace Gestor.Model.Domain.Seguros
             }
             // Vigencia1 is not nullable. When unset it holds DateTime.MinValue, which fails the
             // lower bound, so a missing start date is reported as DataInvalida.
-            if ((Vigencia1 != null && (DateTime.Compare(Vigencia1, new DateTime(1753, 1, 1)) < 0 || DateTime.Compare(Vigencia1, new DateTime(9999, 12, 31)) > 0)))
+            if (DateTime.Compare(Vigencia1, new DateTime(1753, 1, 1)) < 0 || DateTime.Compare(Vigencia1, new DateTime(9999, 12, 31)) > 0)
             {
                 ValidationHelper.AddValue(erros, "Vigencia1|VIGÊNCIA INICIAL", string.Format(Messages.DataInvalida));
             }
@@ -527,9 +527,8 @@ namespace Gestor.Model.Domain.Seguros
             {
                 ValidationHelper.AddValue(erros, "Vigencia2|VIGÊNCIA FINAL", string.Format(Messages.DataInvalida));
             }
-            var vigenciaFinal = Vigencia1;
             // Equal start and end dates are accepted; only a start after the end is reported.
-            if (Vigencia2.HasValue && vigenciaFinal > Vigencia2.GetValueOrDefault())
+            if (Vigencia2.HasValue && Vigencia1 > Vigencia2.GetValueOrDefault())
             {
                 ValidationHelper.AddValue(erros, "Vigencia2|VIGÊNCIA FINAL", "A DATA DE VIGÊNCIA FINAL NÃO PODE SER ANTERIOR A DATA DE VIGÊNCIA INCIAL");
             }
@@ -711,12 +710,11 @@ namespace Gestor.Model.Domain.Seguros
                     // 1000 get neither check.
                     if (NumeroParcelas > decimal.Zero && NumeroParcelas < 998)
                     {
-                        var finalVigenciaVirtual = Vigencia1;
                         // NumeroParcelas is turned into a month offset for the last instalment.
                         // With 12 instalments this is Vigencia1.AddMonths(11); with 1 instalment,
                         // or an unset Vigencia1, the date stays as it is. A count stored with
                         // decimal places, such as 12.00, counts as its whole part.
-                        var finalVigencia = finalVigenciaVirtual != DateTime.MinValue && NumeroParcelas !=1 ? finalVigenciaVirtual.AddMonths(decimal.ToInt32(NumeroParcelas)-1) : finalVigenciaVirtual;
+                        var finalVigencia = Vigencia1 != DateTime.MinValue && NumeroParcelas !=1 ? Vigencia1.AddMonths(decimal.ToInt32(NumeroParcelas)-1) : Vigencia1;
                         // Flags a last instalment that falls after Vigencia2; falling on Vigencia2
                         // itself passes. There is no check when Vigencia2 is null or when
                         // Controle.Ramo has Id 23. Controle itself must not be null here.

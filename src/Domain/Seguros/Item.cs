@@ -22,7 +22,6 @@ namespace Gestor.Model.Domain.Seguros
         private string _status;
         private string _statusInclusao;
         private string _observacao;
-        private string _valorCredito;
         private bool _fabricanteBranco;
         private bool _config = true;
 

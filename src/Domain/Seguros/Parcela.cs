@@ -299,9 +299,7 @@ namespace Gestor.Model.Domain.Seguros
             // it.
             if (!_permitirVencimentoMaior && this.Documento.Vigencia2.HasValue)
             {
-                DateTime vencimento = this.Vencimento;
-                DateTime? vigencia2 = this.Documento.Vigencia2;
-                if (vigencia2.HasValue && vencimento > vigencia2.GetValueOrDefault() && this.Documento.Controle?.Ramo?.Id != 23L)
+                if (this.Vencimento > this.Documento.Vigencia2.Value && this.Documento.Controle?.Ramo?.Id != 23L)
                     ValidationHelper.AddValue(list, "Vencimento", Messages.VencimentoMaior, true);
             }
             // The first installment may fall up to 30 days before the start of the term. The other
@@ -330,11 +328,9 @@ namespace Gestor.Model.Domain.Seguros
                 ValidationHelper.AddValue(list, "Extrato", string.Format(Messages.MaiorQueLimite, 50), true);
             if (this.VigenciaFinal.HasValue && this.Documento.Vigencia2.HasValue)
             {
-                DateTime? vigenciaFinal = this.VigenciaFinal;
-                DateTime? vigencia2 = this.Documento.Vigencia2;
                 // The invoice period may not end after the document term unless later due dates
                 // are allowed.
-                if (vigenciaFinal.HasValue && vigencia2.HasValue && vigenciaFinal.GetValueOrDefault() > vigencia2.GetValueOrDefault() && !_permitirVencimentoMaior)
+                if (this.VigenciaFinal.Value > this.Documento.Vigencia2.Value && !_permitirVencimentoMaior)
                     ValidationHelper.AddValue(list, "VigenciaFinal|VIGÊNCIA FINAL", Messages.VencimentoMaior, true);
             }
             // A commission on an invoice requires a receipt date.

@@ -106,8 +106,6 @@ namespace Gestor.Model.Domain.Seguros
                 }
             });
 
-            var tipos = tuplasDocumento;
-
             var tuplasCoberturas = new ObservableCollection<Tuple<string, string, string>>();
 
             tuplasCoberturas.Add(new Tuple<string, string, string>("COBERTURAS$", "", ""));
@@ -125,9 +123,9 @@ namespace Gestor.Model.Domain.Seguros
                 tuplasCoberturas.Add(new Tuple<string, string, string>($"      L.M.I.",cob.Lmi.ToString("C", new CultureInfo("pt-BR", false)), ""));
             }
 
-            tipos.Add(new TupleList { Tuples = tuplasCoberturas });
+            tuplasDocumento.Add(new TupleList { Tuples = tuplasCoberturas });
 
-            return tipos;
+            return tuplasDocumento;
         }
     }
 }

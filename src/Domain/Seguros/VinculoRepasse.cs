@@ -61,7 +61,7 @@ namespace Gestor.Model.Domain.Seguros
                         ? 0
                         : vinculos.Where(
                                 x => TipoVendedor.Id == x.TipoVendedor.Id && x.RepasseVinculo.Tipo == TipoRepasse.Percentual && x.RepasseVinculo.Incidencia == TipoIncidencia.SobreComissao)
-                            .Sum(x => (decimal?)x.RepasseVinculo.ValorNovo) ?? 0);
+                            .Sum(x => x.RepasseVinculo.ValorNovo));
 
             // Same sum as above for renewal percentages.
             var vlRenovacao =
@@ -76,7 +76,7 @@ namespace Gestor.Model.Domain.Seguros
                     : vinculos == null
                         ? 0
                         : vinculos.Where(x => TipoVendedor.Id == x.TipoVendedor.Id && x.RepasseVinculo.Tipo == TipoRepasse.Percentual && x.RepasseVinculo.Incidencia == TipoIncidencia.SobreComissao)
-                            .Sum(x => (decimal?)x.RepasseVinculo.ValorRenovacao) ?? 0);
+                            .Sum(x => x.RepasseVinculo.ValorRenovacao));
 
             if (vlNovo > 100)
                 ValidationHelper.AddValue(validacao, "RepasseVinculo|VALOR NOVO", "O VALOR DE REPASSE PARA SEGUROS NOVOS ULTRAPASSARÁ 100% DA COMISSÃO RECEBIDA");
