@@ -51,18 +51,14 @@ namespace Gestor.Model.Domain.Common
         public long IdEstipulante { get; set; }
         public bool Excluido { get; set; }
 
-        /// <summary>
-        /// These "new" members hide the inherited ones, so code that holds the object as DomainBase
-        /// reads the base values and not these.
-        /// </summary>
-        public new long UsuarioCriacao { get; set; }
-        public new long UsuarioAtualizacao { get; set; }
-        public new DateTime? DataCriacao { get; set; }
-        public new DateTime? DataAtualizacao { get; set; }
+        public long UsuarioCriacao { get; set; }
+        public long UsuarioAtualizacao { get; set; }
+        public DateTime? DataCriacao { get; set; }
+        public DateTime? DataAtualizacao { get; set; }
 
         public DateTime? UltimoAcesso { get; set; }
         public int QuantidadeAcesso { get; set; }
-        public new Guid? AzureGuid { get; set; }
-        public new string AzureStorage { get; set; }
+        public Guid? AzureGuid { get; set; }
+        public string AzureStorage { get; set; }
     }
 }

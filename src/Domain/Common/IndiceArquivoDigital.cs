@@ -56,14 +56,10 @@ namespace Gestor.Model.Domain.Common
         public long IdEstipulante { get; set; }
         public bool Excluido { get; set; }
 
-        /// <summary>
-        /// These hide the DomainBase members; code that reads them through the base type sees the
-        /// base values.
-        /// </summary>
-        public new long UsuarioCriacao { get; set; }
-        public new long UsuarioAtualizacao { get; set; }
-        public new DateTime? DataCriacao { get; set; }
-        public new DateTime? DataAtualizacao { get; set; }
+        public long UsuarioCriacao { get; set; }
+        public long UsuarioAtualizacao { get; set; }
+        public DateTime? DataCriacao { get; set; }
+        public DateTime? DataAtualizacao { get; set; }
 
         /// <summary>
         /// Assinado and EnviadoAssinatura are separate flags, so a document can be sent for signing
@@ -74,8 +70,8 @@ namespace Gestor.Model.Domain.Common
 
         public string UrlAssinatura { get; set; }
 
-        public new Guid? AzureGuid { get; set; }
-        public new string AzureStorage { get; set; }
+        public Guid? AzureGuid { get; set; }
+        public string AzureStorage { get; set; }
 
         public bool NaoExcluir { get; set; }
     }
