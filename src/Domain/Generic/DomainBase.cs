@@ -49,7 +49,7 @@ namespace Gestor.Model.Domain.Generic
         /// </summary>
         public List<FieldInformation> GetProperties()
         {
-            var dictionary = new List<FieldInformation>();
+            var fields = new List<FieldInformation>();
             GetType().GetProperties().ToList().ForEach(x =>
             {
                 // ValidationEvent is the marker that HasValidate looks for, so it is never audited
@@ -64,7 +64,7 @@ namespace Gestor.Model.Domain.Generic
                         {
                             var property = GetProperty(x, value, logInfo);
                             if (property != null)
-                                dictionary.Add(property);
+                                fields.Add(property);
 
                             return;
                         }
@@ -72,12 +72,12 @@ namespace Gestor.Model.Domain.Generic
                         // A value that has a ValidationEvent property is treated as a nested
                         // record. Its NameAttribute-marked fields are flattened in under the
                         // parent property's description.
-                        dictionary.AddRange(GetPropertiesChield(value,GetDescriptionAttribute(x), logInfo, true));
+                        fields.AddRange(GetPropertiesChield(value,GetDescriptionAttribute(x), logInfo, true));
                     }
                 }
             });
 
-            return dictionary;
+            return fields;
         }
 
         /// <summary>
@@ -103,9 +103,9 @@ namespace Gestor.Model.Domain.Generic
         /// </summary>
         private List<FieldInformation> GetPropertiesChield(dynamic obj, string description, bool? log, bool defaultInfo = false)
         {
-            var dictionary = new List<FieldInformation>();
+            var fields = new List<FieldInformation>();
             if (obj == null)
-                return dictionary;
+                return fields;
 
             foreach (dynamic info in obj.GetType().GetProperties())
             {
@@ -125,15 +125,15 @@ namespace Gestor.Model.Domain.Generic
                 {
                     var property = GetProperty(info, valueField, log, description);
                     if (property != null)
-                        dictionary.Add(property);
+                        fields.Add(property);
 
                     continue;
                 }
 
-                dictionary.AddRange(GetPropertiesChield(valueField, GetDescriptionAttribute(info), log, true));
+                fields.AddRange(GetPropertiesChield(valueField, GetDescriptionAttribute(info), log, true));
             }
 
-            return dictionary;
+            return fields;
         }
 
         /// <summary>
