@@ -53,7 +53,7 @@ namespace Gestor.Model.Domain.Ferramentas
             });
             // Labels ending in "$" act as section headers with empty values; nested ones are
             // indented by leading spaces.
-            ObservableCollection<System.Tuple<string, string, string>> obs = new ObservableCollection<System.Tuple<string, string, string>>
+            ObservableCollection<System.Tuple<string, string, string>> tupleListFases = new ObservableCollection<System.Tuple<string, string, string>>
             {
                 new System.Tuple<string, string, string>("FASES$", "", "")
             };
@@ -61,29 +61,29 @@ namespace Gestor.Model.Domain.Ferramentas
             // only the header group is returned.
             if (Fases != null)
             {
-                foreach (Ferramentas.Fase item in Fases)
+                foreach (Ferramentas.Fase fase in Fases)
                 {
                     // Numbers are 1-based positions from IndexOf, so a phase appearing twice in
                     // the list repeats the number of its first occurrence.
-                    obs.Add(new System.Tuple<string, string, string>(string.Format("   FASE {0}$", Fases.IndexOf(item) + 1), "", ""));
-                    obs.Add(new System.Tuple<string, string, string>("      TÍTULO DA FASE", string.IsNullOrWhiteSpace(item.Titulo) ? "" : item.Titulo, ""));
-                    obs.Add(new System.Tuple<string, string, string>("      DESCRIÇÃO DA FASE", string.IsNullOrWhiteSpace(item.Descricao) ? "" : item.Descricao, ""));
+                    tupleListFases.Add(new System.Tuple<string, string, string>(string.Format("   FASE {0}$", Fases.IndexOf(fase) + 1), "", ""));
+                    tupleListFases.Add(new System.Tuple<string, string, string>("      TÍTULO DA FASE", string.IsNullOrWhiteSpace(fase.Titulo) ? "" : fase.Titulo, ""));
+                    tupleListFases.Add(new System.Tuple<string, string, string>("      DESCRIÇÃO DA FASE", string.IsNullOrWhiteSpace(fase.Descricao) ? "" : fase.Descricao, ""));
                     // Tarefas is iterated without a null check, unlike Fases.
-                    foreach (Ferramentas.Tarefa item2 in item.Tarefas)
+                    foreach (Ferramentas.Tarefa tarefa in fase.Tarefas)
                     {
-                        obs.Add(new System.Tuple<string, string, string>(string.Format("   TAREFA {0}$", item.Tarefas.IndexOf(item2) + 1), "", ""));
-                        obs.Add(new System.Tuple<string, string, string>("      TÍTULO DA TAREFA", string.IsNullOrWhiteSpace(item2.Titulo) ? "" : item2.Titulo, ""));
+                        tupleListFases.Add(new System.Tuple<string, string, string>(string.Format("   TAREFA {0}$", fase.Tarefas.IndexOf(tarefa) + 1), "", ""));
+                        tupleListFases.Add(new System.Tuple<string, string, string>("      TÍTULO DA TAREFA", string.IsNullOrWhiteSpace(tarefa.Titulo) ? "" : tarefa.Titulo, ""));
                         // Date and time come from the same Agendamento value, formatted with the
                         // current culture.
-                        obs.Add(new System.Tuple<string, string, string>("      AGENDAMENTO DA TAREFA", item2.Agendamento.ToShortDateString(), ""));
-                        obs.Add(new System.Tuple<string, string, string>("      HORA DA TAREFA", item2.Agendamento.ToShortTimeString(), ""));
-                        obs.Add(new System.Tuple<string, string, string>("      ANOTAÇÕES DA TAREFA", string.IsNullOrWhiteSpace(item2.Anotacoes) ? "" : item2.Anotacoes, ""));
-                        obs.Add(new System.Tuple<string, string, string>("      STATUS DA TAREFA", Validation.Funcoes.GetDescription(item2.Status), ""));
+                        tupleListFases.Add(new System.Tuple<string, string, string>("      AGENDAMENTO DA TAREFA", tarefa.Agendamento.ToShortDateString(), ""));
+                        tupleListFases.Add(new System.Tuple<string, string, string>("      HORA DA TAREFA", tarefa.Agendamento.ToShortTimeString(), ""));
+                        tupleListFases.Add(new System.Tuple<string, string, string>("      ANOTAÇÕES DA TAREFA", string.IsNullOrWhiteSpace(tarefa.Anotacoes) ? "" : tarefa.Anotacoes, ""));
+                        tupleListFases.Add(new System.Tuple<string, string, string>("      STATUS DA TAREFA", Validation.Funcoes.GetDescription(tarefa.Status), ""));
                     }
                 }
                 list.Add(new Domain.Seguros.TupleList
                 {
-                    Tuples = obs
+                    Tuples = tupleListFases
                 });
             }
             return list;
