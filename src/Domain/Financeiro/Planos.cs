@@ -83,9 +83,8 @@ namespace Gestor.Model.Domain.Financeiro
         /// </summary>
         public List<TupleList> Log()
         {
-            var calculosVm = new List<TupleList>();
+            var log = new List<TupleList>();
 
-            var objects = new TupleList();
             ObservableCollection<Tuple<string, string, string>> list = new ObservableCollection<Tuple<string, string, string>>
             {
                 new Tuple<string, string, string>("NOME", string.IsNullOrWhiteSpace(Nome) ? "" : Nome, ""),
@@ -93,17 +92,11 @@ namespace Gestor.Model.Domain.Financeiro
                 new Tuple<string, string, string>("ATIVO", Ativo ? "SIM" : "NÃO", ""),
             };
                     
-            switch (Sinal)
-            {
-                default:
-                    list.Add(new Tuple<string, string, string>("SINAL", Validation.Funcoes.GetDescription(Sinal), ""));
-                    break;
-            }
+            list.Add(new Tuple<string, string, string>("SINAL", Validation.Funcoes.GetDescription(Sinal), ""));
 
-            objects.Tuples = list;
-            calculosVm.Add(objects);
+            log.Add(new TupleList { Tuples = list });
 
-            return calculosVm;
+            return log;
         }
     }
 }
