@@ -34,9 +34,8 @@ namespace Gestor.Model.CalculoWeb
             get { return _sexo; }
             set
             {
-                _sexo = value;
                 // Example: "0" is stored as "1"; any other input, null included, is stored as "2".
-                _sexo = ConvertSexoCalculo(_sexo);
+                _sexo = ConvertSexoCalculo(value);
             }
         }
 
@@ -47,9 +46,8 @@ namespace Gestor.Model.CalculoWeb
             get { return _estadoCivil; }
             set
             {
-                _estadoCivil = value;
                 // Unknown, empty, null or multi-character codes are stored as an empty string.
-                _estadoCivil = ConvertEstCivCalculo(_estadoCivil);
+                _estadoCivil = ConvertEstCivCalculo(value);
             }
         }
 
@@ -67,29 +65,26 @@ namespace Gestor.Model.CalculoWeb
         {
             if (estadoCivil is null) return string.Empty;
             // Only single-character codes are mapped.
-            switch (estadoCivil.Length)
+            if (estadoCivil.Length == 1)
             {
-                case 1:
-                    switch (estadoCivil[0])
-                    {
-                        case '0':
-                            return "1";
-                        case '1':
-                            return "2";
-                        case '2':
-                            return "3";
-                        // Codes 3, 5, 6 and 7 all become "4", so they cannot be told apart once
-                        // stored.
-                        case '3':
-                        case '5':
-                        case '6':
-                        case '7':
-                            return "4";
-                        case '4':
-                            return "5";
-                    }
-
-                    break;
+                switch (estadoCivil[0])
+                {
+                    case '0':
+                        return "1";
+                    case '1':
+                        return "2";
+                    case '2':
+                        return "3";
+                    // Codes 3, 5, 6 and 7 all become "4", so they cannot be told apart once
+                    // stored.
+                    case '3':
+                    case '5':
+                    case '6':
+                    case '7':
+                        return "4";
+                    case '4':
+                        return "5";
+                }
             }
 
             return string.Empty;

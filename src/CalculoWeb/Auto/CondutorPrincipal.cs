@@ -17,9 +17,7 @@ namespace Gestor.Model.CalculoWeb.Auto
         /// </summary>
         public String Sexo {
             get { return _sexo; }
-            set { _sexo = value;
-                _sexo = ConvertSexoCalculo(_sexo);
-            }
+            set { _sexo = ConvertSexoCalculo(value); }
         }
         public DateTime? DataHabilitacao { get; set; }
         public String TempoHabilitacao { get; set; }
@@ -30,10 +28,7 @@ namespace Gestor.Model.CalculoWeb.Auto
         /// </summary>
         public String EstadoCivil {
             get { return _estadoCivil; }
-            set {
-                    _estadoCivil = value;
-                _estadoCivil = ConvertEstCivCalculo(_estadoCivil);
-                }
+            set { _estadoCivil = ConvertEstCivCalculo(value); }
         }
         public String NumeroHabilitacao { get; set; }
         public long Id { get; set; }

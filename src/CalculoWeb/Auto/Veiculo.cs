@@ -27,10 +27,7 @@ namespace Gestor.Model.CalculoWeb.Auto
         /// status.
         /// </summary>
         public String Combustivel { get { return _combustivel; }
-            set {
-                _combustivel = value;
-                _combustivel = ConvertCombustivelCalculo(_combustivel);
-            } }
+            set { _combustivel = ConvertCombustivelCalculo(value); } }
         public string CepPernoite { get; set; }
         public Fipe Fipe { get; set; }
         public string Blindado { get; set; }
